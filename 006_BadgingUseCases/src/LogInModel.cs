@@ -89,18 +89,18 @@ namespace Badging.UseCases
             }
             catch (ApplicationNotUpdatedException)
             {
-                result.ResultType = LogInResultTypes.DefferedMessage;
+                result.ResultType = LogInResultTypes.ErrorRetry;
                 result.Message = "MessageApplicationNotUpdated";
             }
             catch (DataBaseNotInitializedException exception)
             {
                 await m_logger.LogError("Error trying to log in. Database not initialized!", exception);
-                result.ResultType = LogInResultTypes.DefferedMessage;
+                result.ResultType = LogInResultTypes.ErrorRetry;
                 result.Message = "MessageFirstTimeConnectionNeeded";
             }
             catch(IncorrectDateTimeException exception)
             {
-                result.ResultType = LogInResultTypes.IncorrectDatetime;
+                result.ResultType = LogInResultTypes.ErrorCheckDate;
                 result.Message = "InvalidTimeDifference";
                 // The correct time is shown in the device's local time zone as a message
                 // parameter.

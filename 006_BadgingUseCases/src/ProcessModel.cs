@@ -64,7 +64,7 @@ namespace Badging.UseCases
             return Monkeys;
 
         }
-        public async Task<ProcessStartResult> Start(ProcessStartRequest request, ProcessPhases phase = ProcessPhases.ReadBadgingPoint)
+        public async Task<ProcessStartResult> Start(ProcessStartRequest request, ProcessPhases phase = ProcessPhases.ReadingPoint)
         {
             CurrentAction = request.Action;
             m_mustReadWorkCode = request.HasReadWorkPhase;
@@ -89,7 +89,7 @@ namespace Badging.UseCases
 
             // Every phase-checked step returns early with "IllegalProcessPhase" and leaves the
             // phase unchanged when called out of order.
-            if (CurrentPhase != ProcessPhases.ReadBadgingPoint)
+            if (CurrentPhase != ProcessPhases.ReadingPoint)
             {
                 result.Message = "IllegalProcessPhase";
                 return result;
@@ -107,7 +107,7 @@ namespace Badging.UseCases
             result.Point = m_point;
             result.Success = true;
             // Only a point found in the local database advances the flow to staff reading.
-            CurrentPhase = ProcessPhases.ReadStaff;
+            CurrentPhase = ProcessPhases.ReadingStaff;
             result.CurrentPhase = CurrentPhase;
 
             return result;
@@ -125,7 +125,7 @@ namespace Badging.UseCases
                 CurrentPhase = CurrentPhase
             };
 
-            if (CurrentPhase != ProcessPhases.ReadBadgingPoint)
+            if (CurrentPhase != ProcessPhases.ReadingPoint)
             {
                 result.Message = "IllegalProcessPhase";
                 return false;
@@ -141,7 +141,7 @@ namespace Badging.UseCases
                 CurrentPhase = CurrentPhase
             };
 
-            if (CurrentPhase != ProcessPhases.ReadWork)
+            if (CurrentPhase != ProcessPhases.ReadingWork)
             {
                 result.Message = "IllegalProcessPhase";
                 return result;
@@ -178,7 +178,7 @@ namespace Badging.UseCases
         {
             var result = new ProcessReadStaffResult();
 
-            if (CurrentPhase != ProcessPhases.ReadStaff)
+            if (CurrentPhase != ProcessPhases.ReadingStaff)
             {
                 result.Message = "IllegalProcessPhase";
                 return result;
@@ -231,7 +231,7 @@ namespace Badging.UseCases
         {
             var result = new ProcessReadStaffResult();
 
-            if (CurrentPhase != ProcessPhases.ReadStaff)
+            if (CurrentPhase != ProcessPhases.ReadingStaff)
             {
                 result.Message = "IllegalProcessPhase";
                 return result;
@@ -328,7 +328,7 @@ namespace Badging.UseCases
             result.Success = true;
             // The work code phase is skipped entirely when the request did not ask for it, leaving
             // WorkId empty.
-            CurrentPhase = m_mustReadWorkCode ? ProcessPhases.ReadWork : ProcessPhases.ConfirmLogs;
+            CurrentPhase = m_mustReadWorkCode ? ProcessPhases.ReadingWork : ProcessPhases.ConfirmLogs;
             result.CurrentPhase = CurrentPhase;
 
             return result;
@@ -347,7 +347,7 @@ namespace Badging.UseCases
             }
 
             result.Success = true;
-            CurrentPhase = m_mustReadWorkCode ? ProcessPhases.ReadWork : ProcessPhases.ConfirmLogs;
+            CurrentPhase = m_mustReadWorkCode ? ProcessPhases.ReadingWork : ProcessPhases.ConfirmLogs;
             result.CurrentPhase = CurrentPhase;
 
             return result;
@@ -379,9 +379,9 @@ namespace Badging.UseCases
 
             result.Success = true;
             result.ConfirmationDate = confirmationDate;
-            // CurrentPhase itself is not set to Finish; only the result reports it, so the model
+            // CurrentPhase itself is not set to Finished; only the result reports it, so the model
             // stays in its prior phase.
-            result.CurrentPhase = ProcessPhases.Finish;
+            result.CurrentPhase = ProcessPhases.Finished;
 
             return result;
         }

@@ -21,7 +21,7 @@ namespace Badging.UseCases
         private readonly IConnectivity m_connectivity;
         private readonly ILoggerService m_logger;
         private Badging.Entities.BadgingStaff m_currentBadgingUser;
-        private  SessionType m_type = SessionType.In;
+        private  SessionType m_type = SessionType.Online;
         private Stopwatch StopWatch = new Stopwatch();
         public TimeSpan SessionDuration = TimeSpan.FromSeconds(10);
 
@@ -84,22 +84,22 @@ namespace Badging.UseCases
         #region Public methods
         public void CloseSession()
         {
-            // Clearing the user makes IsLoggedIn false. Resetting to In raises SessionTypeChanged
-            // only if the type was Out.
+            // Clearing the user makes IsLoggedIn false. Resetting to Online raises SessionTypeChanged
+            // only if the type was Offline.
             User = null;
             Permissions = null;
-            Type = SessionType.In;
+            Type = SessionType.Online;
         }
 
         #endregion
         private void Api_TokenExpired()
         {
-            Type = SessionType.In;
+            Type = SessionType.Online;
             // Token expiry keeps the user signed in and only resets the type. The guard is needed
             // because User throws when nobody is signed in.
             if (IsLoggedIn)
             {
-                m_logger.LogInfo($"Badging user [{User.TagId}] {User.Name}: Session Expired.", methodName: nameof(Api_TokenExpired));
+                m_logger.LogInfo($"Badging user [{User.TagId}] {User.Name}: Session Expired.", callerMemberName: nameof(Api_TokenExpired));
             }
         }
 
@@ -139,7 +139,7 @@ namespace Badging.UseCases
             }
             catch (Exception ex)
             {
-                await m_logger.LogError("Error in CanConnectToWebService", ex, methodName: nameof(CanConnectToServerDb));
+                await m_logger.LogError("Error in CanConnectToWebService", ex, callerMemberName: nameof(CanConnectToServerDb));
             }
             return false;
         }
@@ -157,7 +157,7 @@ namespace Badging.UseCases
             }
             catch (Exception ex)
             {
-                await m_logger.LogError("Error in CanConnectToWebService", ex, methodName: nameof(CanConnectToWebService));
+                await m_logger.LogError("Error in CanConnectToWebService", ex, callerMemberName: nameof(CanConnectToWebService));
             }
             return false;
         }

@@ -72,10 +72,10 @@ namespace Badging.UseCases
 		{
 			get
 			{
-				// Sync is allowed only with the database ready and a simple-user session, since
+				// Sync is allowed only with the database ready and an online session, since
 				// staff and excluded-department requests use the session user's TagId.
 				return m_db.IsInitialized
-				       && m_session.Type == Abstractions.UseCases.Enums.SessionType.SimpleUser;
+				       && m_session.Type == Abstractions.UseCases.Enums.SessionType.Online;
 			}
 		}
 
@@ -533,7 +533,7 @@ namespace Badging.UseCases
                     if (m_lastDateShowNotice == DateTime.MinValue || m_lastDateShowNotice < maximumActionDate)
                     {
                         await m_dialogHelper.ShowSnackBarAsync("NoticeSyncOldBadging", 
-                                                               duration: 3, args: badgingLogsNotSync.Count);
+                                                               seconds: 3, parameters: badgingLogsNotSync.Count);
 
                         this.m_lastDateShowNotice = maximumActionDate;
                     }

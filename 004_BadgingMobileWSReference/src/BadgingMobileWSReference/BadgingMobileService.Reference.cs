@@ -238,11 +238,61 @@ namespace BadgingMobileWSReference {
     [System.Runtime.Serialization.DataContractAttribute(Name="MBLBadgingStaff", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
     public class MBLBadgingStaff : object {
         
+        private string AMCategoryField;
+        
+        private string CompanyNameField;
+        
+        private string DniField;
+        
+        private bool IsBusField;
+        
         private System.DateTime LastUpdateField;
         
         private string NameField;
         
+        private long StaffIdField;
+        
         private string TagIdField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string AMCategory {
+            get {
+                return this.AMCategoryField;
+            }
+            set {
+                this.AMCategoryField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string CompanyName {
+            get {
+                return this.CompanyNameField;
+            }
+            set {
+                this.CompanyNameField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Dni {
+            get {
+                return this.DniField;
+            }
+            set {
+                this.DniField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool IsBus {
+            get {
+                return this.IsBusField;
+            }
+            set {
+                this.IsBusField = value;
+            }
+        }
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
         public System.DateTime LastUpdate {
@@ -261,6 +311,16 @@ namespace BadgingMobileWSReference {
             }
             set {
                 this.NameField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long StaffId {
+            get {
+                return this.StaffIdField;
+            }
+            set {
+                this.StaffIdField = value;
             }
         }
         
@@ -818,6 +878,708 @@ namespace BadgingMobileWSReference {
         
         [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
         public string WorkerTagId {
+            get {
+                return this.WorkerTagIdField;
+            }
+            set {
+                this.WorkerTagIdField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLBadgingWithWarnings", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLBadgingWithWarnings : object {
+        
+        private System.Collections.Generic.List<string> InactivedUsersField;
+        
+        private System.Collections.Generic.List<string> InvalidUsersField;
+        
+        private bool ResultField;
+        
+        private System.Collections.Generic.List<string> UnmappingUsersField;
+        
+        private string WorkIdField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Collections.Generic.List<string> InactivedUsers {
+            get {
+                return this.InactivedUsersField;
+            }
+            set {
+                this.InactivedUsersField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Collections.Generic.List<string> InvalidUsers {
+            get {
+                return this.InvalidUsersField;
+            }
+            set {
+                this.InvalidUsersField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool Result {
+            get {
+                return this.ResultField;
+            }
+            set {
+                this.ResultField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Collections.Generic.List<string> UnmappingUsers {
+            get {
+                return this.UnmappingUsersField;
+            }
+            set {
+                this.UnmappingUsersField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string WorkId {
+            get {
+                return this.WorkIdField;
+            }
+            set {
+                this.WorkIdField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLBusLine", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLBusLine : object {
+        
+        private string LineNumberField;
+        
+        private string NameField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string LineNumber {
+            get {
+                return this.LineNumberField;
+            }
+            set {
+                this.LineNumberField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                this.NameField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLGetAllBadgingDepartmentResponse", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLGetAllBadgingDepartmentResponse : object {
+        
+        private System.Collections.Generic.List<string> AllBadgingDepartmentIdsField;
+        
+        private System.Collections.Generic.List<MBLBadgingDepartment> NewBadgingDepartmentField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Collections.Generic.List<string> AllBadgingDepartmentIds {
+            get {
+                return this.AllBadgingDepartmentIdsField;
+            }
+            set {
+                this.AllBadgingDepartmentIdsField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Collections.Generic.List<MBLBadgingDepartment> NewBadgingDepartment {
+            get {
+                return this.NewBadgingDepartmentField;
+            }
+            set {
+                this.NewBadgingDepartmentField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLBadgingDepartment", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLBadgingDepartment : object {
+        
+        private string CodigoField;
+        
+        private string FactoriaField;
+        
+        private System.DateTime LastUpdateField;
+        
+        private string NombreField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Codigo {
+            get {
+                return this.CodigoField;
+            }
+            set {
+                this.CodigoField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Factoria {
+            get {
+                return this.FactoriaField;
+            }
+            set {
+                this.FactoriaField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime LastUpdate {
+            get {
+                return this.LastUpdateField;
+            }
+            set {
+                this.LastUpdateField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Nombre {
+            get {
+                return this.NombreField;
+            }
+            set {
+                this.NombreField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLGetAllBadgingTypeResponse", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLGetAllBadgingTypeResponse : object {
+        
+        private System.Collections.Generic.List<string> AllBadgingTypeIdsField;
+        
+        private System.Collections.Generic.List<MBLBadgingType> NewBadgingTypeField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Collections.Generic.List<string> AllBadgingTypeIds {
+            get {
+                return this.AllBadgingTypeIdsField;
+            }
+            set {
+                this.AllBadgingTypeIdsField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Collections.Generic.List<MBLBadgingType> NewBadgingType {
+            get {
+                return this.NewBadgingTypeField;
+            }
+            set {
+                this.NewBadgingTypeField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLBadgingType", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLBadgingType : object {
+        
+        private string CodigoField;
+        
+        private string FactoriaField;
+        
+        private System.DateTime LastUpdateField;
+        
+        private string NombreField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Codigo {
+            get {
+                return this.CodigoField;
+            }
+            set {
+                this.CodigoField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Factoria {
+            get {
+                return this.FactoriaField;
+            }
+            set {
+                this.FactoriaField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime LastUpdate {
+            get {
+                return this.LastUpdateField;
+            }
+            set {
+                this.LastUpdateField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Nombre {
+            get {
+                return this.NombreField;
+            }
+            set {
+                this.NombreField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLGetAllBadgingDepartmentsExcludedResponse", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLGetAllBadgingDepartmentsExcludedResponse : object {
+        
+        private System.Collections.Generic.List<string> AllBadgingDepartmentsExcludedIdsField;
+        
+        private System.Collections.Generic.List<MBLBadgingDepartmentsExcluded> NewBadgingDepartmentsExcludedField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Collections.Generic.List<string> AllBadgingDepartmentsExcludedIds {
+            get {
+                return this.AllBadgingDepartmentsExcludedIdsField;
+            }
+            set {
+                this.AllBadgingDepartmentsExcludedIdsField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Collections.Generic.List<MBLBadgingDepartmentsExcluded> NewBadgingDepartmentsExcluded {
+            get {
+                return this.NewBadgingDepartmentsExcludedField;
+            }
+            set {
+                this.NewBadgingDepartmentsExcludedField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLBadgingDepartmentsExcluded", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLBadgingDepartmentsExcluded : object {
+        
+        private string CompanyIdField;
+        
+        private string DepartmentCodeField;
+        
+        private string IdField;
+        
+        private System.DateTime LastUpdateField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string CompanyId {
+            get {
+                return this.CompanyIdField;
+            }
+            set {
+                this.CompanyIdField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string DepartmentCode {
+            get {
+                return this.DepartmentCodeField;
+            }
+            set {
+                this.DepartmentCodeField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                this.IdField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime LastUpdate {
+            get {
+                return this.LastUpdateField;
+            }
+            set {
+                this.LastUpdateField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLGetAllGenerationResponse", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLGetAllGenerationResponse : object {
+        
+        private System.Collections.Generic.List<MBLGeneration> WorkListField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Collections.Generic.List<MBLGeneration> WorkList {
+            get {
+                return this.WorkListField;
+            }
+            set {
+                this.WorkListField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLGeneration", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLGeneration : object {
+        
+        private System.Collections.Generic.List<MBLBadgingCheckItem> BadgingCheckItemsField;
+        
+        private string CompanyNameField;
+        
+        private System.DateTime CreationDateField;
+        
+        private string DescriptionField;
+        
+        private int GeneralStatusField;
+        
+        private long IdField;
+        
+        private int IsOGSField;
+        
+        private long ReetIdField;
+        
+        private string ReetNameField;
+        
+        private System.DateTime SavedDateField;
+        
+        private System.Collections.Generic.List<MBLBadgingStaff> StaffListField;
+        
+        private int StatusField;
+        
+        private bool ToDeleteField;
+        
+        private bool WithIsolationField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Collections.Generic.List<MBLBadgingCheckItem> BadgingCheckItems {
+            get {
+                return this.BadgingCheckItemsField;
+            }
+            set {
+                this.BadgingCheckItemsField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string CompanyName {
+            get {
+                return this.CompanyNameField;
+            }
+            set {
+                this.CompanyNameField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime CreationDate {
+            get {
+                return this.CreationDateField;
+            }
+            set {
+                this.CreationDateField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                this.DescriptionField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int GeneralStatus {
+            get {
+                return this.GeneralStatusField;
+            }
+            set {
+                this.GeneralStatusField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                this.IdField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int IsOGS {
+            get {
+                return this.IsOGSField;
+            }
+            set {
+                this.IsOGSField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long ReetId {
+            get {
+                return this.ReetIdField;
+            }
+            set {
+                this.ReetIdField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string ReetName {
+            get {
+                return this.ReetNameField;
+            }
+            set {
+                this.ReetNameField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.DateTime SavedDate {
+            get {
+                return this.SavedDateField;
+            }
+            set {
+                this.SavedDateField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Collections.Generic.List<MBLBadgingStaff> StaffList {
+            get {
+                return this.StaffListField;
+            }
+            set {
+                this.StaffListField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public int Status {
+            get {
+                return this.StatusField;
+            }
+            set {
+                this.StatusField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool ToDelete {
+            get {
+                return this.ToDeleteField;
+            }
+            set {
+                this.ToDeleteField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public bool WithIsolation {
+            get {
+                return this.WithIsolationField;
+            }
+            set {
+                this.WithIsolationField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLBadgingCheckItem", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLBadgingCheckItem : object {
+        
+        private long IdField;
+        
+        private System.Nullable<long> ParentField;
+        
+        private string TitleField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public long Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                this.IdField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Nullable<long> Parent {
+            get {
+                return this.ParentField;
+            }
+            set {
+                this.ParentField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                this.TitleField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLGetAllMappingZones", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLGetAllMappingZones : object {
+        
+        private System.Collections.Generic.List<MBLMappingZone> MappingZonesField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Collections.Generic.List<MBLMappingZone> MappingZones {
+            get {
+                return this.MappingZonesField;
+            }
+            set {
+                this.MappingZonesField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLMappingZone", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLMappingZone : object {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLGetAllPlants", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLGetAllPlants : object {
+        
+        private System.Collections.Generic.List<MBLPlant> PlantsField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Collections.Generic.List<MBLPlant> Plants {
+            get {
+                return this.PlantsField;
+            }
+            set {
+                this.PlantsField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLPlant", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLPlant : object {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLGetBadgingPointInfoResponse", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLGetBadgingPointInfoResponse : object {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLGetGenerationWorkerInfoResponse", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLGetGenerationWorkerInfoResponse : object {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLGetGenerationsInMappingZoneResponse", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLGetGenerationsInMappingZoneResponse : object {
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.3-preview3.21351.2")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="MBLPerformZoneExitListRequest", Namespace="http://schemas.datacontract.org/2004/07/BG_CommonLib.Mobile")]
+    public class MBLPerformZoneExitListRequest : object {
+        
+        private string LatitudeField;
+        
+        private string LongitudeField;
+        
+        private string UserIdField;
+        
+        private System.Collections.Generic.List<string> WorkerTagIdField;
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Latitude {
+            get {
+                return this.LatitudeField;
+            }
+            set {
+                this.LatitudeField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string Longitude {
+            get {
+                return this.LongitudeField;
+            }
+            set {
+                this.LongitudeField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public string UserId {
+            get {
+                return this.UserIdField;
+            }
+            set {
+                this.UserIdField = value;
+            }
+        }
+        
+        [global::System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Collections.Generic.List<string> WorkerTagId {
             get {
                 return this.WorkerTagIdField;
             }

@@ -81,17 +81,17 @@ namespace BadgingXF5.ApiClient
 
         internal class NullDateTimePassThrough : ITypeConverter<DateTime?, DateTime?>
         {
-            public DateTime? Convert(ResolutionContext context)
+            public DateTime? Convert(DateTime? source, DateTime? destination, ResolutionContext context)
             {
-                return (DateTime?) context.SourceValue;
+                return source;
             }
         }
 
         internal class NullTimeSpanPassThrough : ITypeConverter<TimeSpan?, TimeSpan?>
         {
-            public TimeSpan? Convert(ResolutionContext context)
+            public TimeSpan? Convert(TimeSpan? source, TimeSpan? destination, ResolutionContext context)
             {
-                return (TimeSpan?) context.SourceValue;
+                return source;
             }
         }
 
@@ -115,13 +115,13 @@ namespace BadgingXF5.ApiClient
                 // Any pair of types without an explicit map gets one created on first use. That is
                 // why most of the response types below have no CreateMap.
                 cfg.CreateMissingTypeMaps = true;
-                cfg.CreateMap<BadgingLog, WebServiceStarter.BadgingMobileWSReference.MBLBadgingLog>();
+                cfg.CreateMap<BadgingLog, BadgingMobileWSReference.MBLBadgingLog>();
 
 
                 // LocalDbEncryptionKey arrives encrypted and is decrypted during mapping with the
                 // configured AesKey and AesIV. Any error from the decryption surfaces from
                 // Mapper.Map in GetConfig.
-                cfg.CreateMap<WebServiceStarter.BadgingMobileWSReference.MBLConfig, ServerConfig>().ForMember(entity => entity.LocalDbEncryptionKey, opt =>
+                cfg.CreateMap<BadgingMobileWSReference.MBLConfig, ServerConfig>().ForMember(entity => entity.LocalDbEncryptionKey, opt =>
                 {
                     opt.MapFrom(mbl => m_aes.DecryptStringFromBytes(mbl.LocalDbEncryptionKey, m_config.AesKey, m_config.AesIV));
                 });
@@ -322,7 +322,7 @@ namespace BadgingXF5.ApiClient
                 // Two forms mean the same thing: a typed invalid-session fault, or a plain fault
                 // whose message is exactly "Invalid Session Token". The comparison is exact and
                 // case-sensitive.
-                if (ex is FaultException<WebServiceStarter.BadgingMobileWSReference.MBLInvalidSessionFault> || (ex is FaultException && ex.Message == "Invalid Session Token"))
+                if (ex is FaultException<BadgingMobileWSReference.MBLInvalidSessionFault> || (ex is FaultException && ex.Message == "Invalid Session Token"))
                 {
                     // The token is cleared before the event is raised, so handlers calling
                     // GetCurrentToken already see an empty string.
@@ -334,7 +334,7 @@ namespace BadgingXF5.ApiClient
                     throw new InvalidSessionException(ex.Message == "Invalid Session Token" ? "Token de Sesión Invalido" : ex.Message);
                 }
 
-                if (ex is FaultException<WebServiceStarter.BadgingMobileWSReference.MBLDataBaseConnectionFault>)
+                if (ex is FaultException<BadgingMobileWSReference.MBLDataBaseConnectionFault>)
                 {
                     throw new ServerDatabaseConnectionException(ex.Message);
                 }
@@ -378,7 +378,7 @@ namespace BadgingXF5.ApiClient
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetConfigCompletedEventArgs>();
             var mblconfig = result.Result;
             // This mapping is where LocalDbEncryptionKey gets decrypted.
-            var config = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLConfig, ServerConfig>(mblconfig);
+            var config = Mapper.Map<BadgingMobileWSReference.MBLConfig, ServerConfig>(mblconfig);
             return config;
         }
 
@@ -392,7 +392,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetMBLInstallationsCompletedEventArgs>();
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllPlants, GetAllPlantsResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllPlants, GetAllPlantsResponse>(wResult);
             return appResult;
         }
 
@@ -400,14 +400,14 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetMBLMappingZonesCompletedEventArgs>();
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllMappingZones, GetAllMappingZonesResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllMappingZones, GetAllMappingZonesResponse>(wResult);
             return appResult;
         }
 
         public async Task<StartOnlineSessionResult> MBLLoginNFC(UserInformation userInfo)
         {
             // The returned JWT becomes the session token for all later calls from this instance.
-            var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.MBLLoginNFCCompletedEventArgs>(Mapper.Map<UserInformation, WebServiceStarter.BadgingMobileWSReference.MBLUser>(userInfo));
+            var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.MBLLoginNFCCompletedEventArgs>(Mapper.Map<UserInformation, BadgingMobileWSReference.MBLUser>(userInfo));
             StartOnlineSessionResult onlineResult = TakeSessionTokenFromLoginResult(result.Result);
             return onlineResult;
         }
@@ -416,7 +416,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetAllMBLBadgingStaffByCompanyCompletedEventArgs>(tagId);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllBadgingStaffResponse, BadgingXF5.Entities.BadgingStaffResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllBadgingStaffResponse, BadgingXF5.Entities.BadgingStaffResponse>(wResult);
             return appResult;
         }
 
@@ -426,7 +426,7 @@ namespace BadgingXF5.ApiClient
             // signature.
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetAllMBLBadgingStaffByOGSCompletedEventArgs>(ogsId, tagId);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllBadgingStaffResponse, BadgingXF5.Entities.BadgingStaffResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllBadgingStaffResponse, BadgingXF5.Entities.BadgingStaffResponse>(wResult);
             return appResult;
         }
 
@@ -434,7 +434,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetMBLBadgingStaffCompletedEventArgs>(tagId);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllBadgingStaffResponse, BadgingXF5.Entities.BadgingStaffResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllBadgingStaffResponse, BadgingXF5.Entities.BadgingStaffResponse>(wResult);
             return appResult;
         }
 
@@ -442,10 +442,10 @@ namespace BadgingXF5.ApiClient
         {
             // The logs are mapped to a List because that is the shape the proxy method accepts.
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.InsertBadgingLogsCompletedEventArgs>(
-                Mapper.Map<IEnumerable<BadgingLog>, List<WebServiceStarter.BadgingMobileWSReference.MBLBadgingLog>>(badgingLogs),
+                Mapper.Map<IEnumerable<BadgingLog>, List<BadgingMobileWSReference.MBLBadgingLog>>(badgingLogs),
                 base64);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLBadgingWithWarnings, MBLBadgingWithWarningsResult>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLBadgingWithWarnings, MBLBadgingWithWarningsResult>(wResult);
             return appResult;
         }
 
@@ -468,7 +468,7 @@ namespace BadgingXF5.ApiClient
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.InsertGenerationWorkersAfterMappingCompletedEventArgs>(dniList, generationId, base64);
 
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLBadgingWithWarnings, MBLBadgingWithWarningsResult>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLBadgingWithWarnings, MBLBadgingWithWarningsResult>(wResult);
             return appResult;
         }
 
@@ -484,7 +484,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetAllMBLBadgingPointsCompletedEventArgs>(lastSync, start, count);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllBadgingPointsResponse, GetAllBadgingPointsResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllBadgingPointsResponse, GetAllBadgingPointsResponse>(wResult);
             return appResult;
         }
 
@@ -492,7 +492,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetMBLBadgingPointInfoCompletedEventArgs>(tagId);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetBadgingPointInfoResponse, GetBadgingPointInfoResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetBadgingPointInfoResponse, GetBadgingPointInfoResponse>(wResult);
             return appResult;
         }
 
@@ -515,7 +515,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetAllMBLBadgingStaffCompletedEventArgs>(tagId, lastSync, start, count);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllBadgingStaffResponse, GetAllBadgingStaffResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllBadgingStaffResponse, GetAllBadgingStaffResponse>(wResult);
             return appResult;
         }
 
@@ -523,7 +523,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetMBLPlantsDetailCompletedEventArgs>(InstallationId, TagId);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllBadgingMapPlantsDetailResponse, GetAllBadgingMapPlantsDetailResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllBadgingMapPlantsDetailResponse, GetAllBadgingMapPlantsDetailResponse>(wResult);
             return appResult;
         }
 
@@ -531,7 +531,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetMBLPlantsDetailByTagIdCompletedEventArgs>(tagId);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllBadgingMapPlantsDetailResponse, GetAllBadgingMapPlantsDetailResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllBadgingMapPlantsDetailResponse, GetAllBadgingMapPlantsDetailResponse>(wResult);
             return appResult;
         }
 
@@ -539,19 +539,19 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetMBLPlantsCompletedEventArgs>(tagId);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllBadgingMapPlantsResponse, GetAllBadgingMapPlantsResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllBadgingMapPlantsResponse, GetAllBadgingMapPlantsResponse>(wResult);
             return appResult;
         }
 
         public async Task<bool> PerformZoneExit(PerformZoneExitRequest request)
         {
-            var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.PerformZoneExitCompletedEventArgs>(Mapper.Map<PerformZoneExitRequest, WebServiceStarter.BadgingMobileWSReference.MBLPerformZoneExitRequest>(request));
+            var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.PerformZoneExitCompletedEventArgs>(Mapper.Map<PerformZoneExitRequest, BadgingMobileWSReference.MBLPerformZoneExitRequest>(request));
             var wResult = result.Result;
             return wResult;
         }
         public async Task<bool> PerformMultipleZoneExit(PerformZoneExitListRequest request)
         {
-            var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.PerformMultipleZoneExitCompletedEventArgs>(Mapper.Map<PerformZoneExitListRequest, WebServiceStarter.BadgingMobileWSReference.MBLPerformZoneExitListRequest>(request));
+            var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.PerformMultipleZoneExitCompletedEventArgs>(Mapper.Map<PerformZoneExitListRequest, BadgingMobileWSReference.MBLPerformZoneExitListRequest>(request));
             var wResult = result.Result;
             return wResult;
         }
@@ -560,7 +560,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetAllMBLBadgingTypeCompletedEventArgs>(lastSync, start, count);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllBadgingTypeResponse, GetAllBadgingTypeResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllBadgingTypeResponse, GetAllBadgingTypeResponse>(wResult);
             return appResult;
         }
 
@@ -568,7 +568,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetAllMBLBadgingDepartmentsExcludedCompletedEventArgs>(lastSync, start, count, staffTagId);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllBadgingDepartmentsExcludedResponse, GetAllBadgingDepartmentsExcludedResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllBadgingDepartmentsExcludedResponse, GetAllBadgingDepartmentsExcludedResponse>(wResult);
             return appResult;
         }
 
@@ -576,7 +576,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetAllMBLBadgingDepartmentsCompletedEventArgs>(lastSync, start, count);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllBadgingDepartmentResponse, GetAllBadgingDepartmentResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllBadgingDepartmentResponse, GetAllBadgingDepartmentResponse>(wResult);
             return appResult;
         }
 
@@ -590,7 +590,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetBusLinesCompletedEventArgs>();
             var wResult = result.Result;
-            var aResult = Mapper.Map<List<WebServiceStarter.BadgingMobileWSReference.MBLBusLine>, List<BusLine>>(wResult);
+            var aResult = Mapper.Map<List<BadgingMobileWSReference.MBLBusLine>, List<BusLine>>(wResult);
             return aResult;
         }
 
@@ -598,14 +598,14 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetAllEntryPointsCompletedEventArgs>();
             var wResult = result.Result;
-            var aResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllBadgingPointsResponse, GetAllBadgingPointsResponse>(wResult);
+            var aResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllBadgingPointsResponse, GetAllBadgingPointsResponse>(wResult);
             return aResult;
         }
 
         public async Task<bool> SendBadgings(string mainStaffTagId, BusLine busLine, List<string> workersTagId, string entryPointTagId, string deviceId)
         {
             // Built by hand instead of through Mapper. Only LineNumber and Name are sent.
-            var mblBusLine = new WebServiceStarter.BadgingMobileWSReference.MBLBusLine
+            var mblBusLine = new BadgingMobileWSReference.MBLBusLine
             {
                 LineNumber = busLine.LineNumber,
                 Name = busLine.Name
@@ -619,7 +619,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetGenerationsByStaffTagIdCompletedEventArgs>(tagId, pointTagId);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllGenerationResponse, GenerationResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllGenerationResponse, GenerationResponse>(wResult);
             return appResult;
         }
 
@@ -627,7 +627,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetGenerationsByMappingZoneIdCompletedEventArgs>(workId);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllGenerationResponse, GenerationResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllGenerationResponse, GenerationResponse>(wResult);
             return appResult;
         }
 
@@ -635,7 +635,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetGenerationsByReetTagIdCompletedEventArgs>(reetId);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllGenerationResponse, GenerationResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllGenerationResponse, GenerationResponse>(wResult);
             return appResult;
         }
 
@@ -643,7 +643,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetGenerationsByStaffListCompletedEventArgs>(staffTagIdList);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllGenerationResponse, GenerationResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllGenerationResponse, GenerationResponse>(wResult);
             return appResult;
         }
 
@@ -651,7 +651,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetGenerationsInMappingZonesCompletedEventArgs>(tagId);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetGenerationsInMappingZoneResponse, GetGenerationsInMappingZoneResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetGenerationsInMappingZoneResponse, GetGenerationsInMappingZoneResponse>(wResult);
             return appResult;
         }
 
@@ -659,7 +659,7 @@ namespace BadgingXF5.ApiClient
         {
             var result = await CallMethodAsync<WebServiceStarter.BadgingMobileWSReference.GetGenerationByIdCompletedEventArgs>(workId);
             var wResult = result.Result;
-            var appResult = Mapper.Map<WebServiceStarter.BadgingMobileWSReference.MBLGetAllGenerationResponse, GenerationResponse>(wResult);
+            var appResult = Mapper.Map<BadgingMobileWSReference.MBLGetAllGenerationResponse, GenerationResponse>(wResult);
             return appResult;
         }
 

@@ -1,3 +1,4 @@
+using BadgingMobileWSReference;
 namespace WebServiceStarter.BadgingMobileWSReference {
     using System;
     

@@ -1,3 +1,4 @@
+using BadgingMobileWSReference;
 namespace WebServiceStarter.BadgingMobileWSReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(ConfigurationName="BadgingMobileWSReference.IBG_WCF_Mobile")]

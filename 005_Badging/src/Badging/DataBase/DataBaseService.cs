@@ -123,10 +123,10 @@ namespace Badging.DataBase
             catch (SQLiteException ex)
             {
                 // Opening with a wrong key, or opening a file that is not a database, surfaces
-                // here as NotADatabase. The file is then dropped and rebuilt empty, which loses
+                // here as NonDBFile. The file is then dropped and rebuilt empty, which loses
                 // any unsent badging logs in it. Any other SQLite error is rethrown with
                 // IsInitialized still false.
-                if (ex.Result == SQLite3.Result.NotADatabase)
+                if (ex.Result == SQLite3.Result.NonDBFile)
                 {
                     await DeleteDatabase();
                     await Connect();

@@ -1,0 +1,9 @@
+namespace Badging.Entities
+{
+    /// <summary>
+    /// The installation of this device for push notifications.
+    /// </summary>
+    public class DeviceInstallation
+    {
+    }
+}

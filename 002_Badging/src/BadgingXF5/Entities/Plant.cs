@@ -1,0 +1,9 @@
+namespace BadgingXF5.Entities
+{
+    /// <summary>
+    /// A plant (installation).
+    /// </summary>
+    public class Plant
+    {
+    }
+}
