@@ -174,10 +174,10 @@ namespace Badging.UseCases
             {
                 StopWatch.Restart();
             }
-            Device.StartTimer(TimeSpan.FromMinutes(SessionDuration.Minutes), () => {
+            Device.StartTimer(SessionDuration, () => {
                 if (StopWatch.IsRunning)
                 {
-                    if (StopWatch.Elapsed.Minutes >= SessionDuration.Minutes)
+                    if (StopWatch.Elapsed >= SessionDuration)
                     {
                         Device.BeginInvokeOnMainThread(() =>
                         {

@@ -49,6 +49,10 @@ namespace Badging.DataBase
             var config = new MapperConfiguration(cfg =>
             {
                 cfg.CreateMissingTypeMaps = true;
+                // AutoMapper 4, which this was written for, did not validate the maps it created;
+                // AutoMapper 8 does unless told not to, and refuses unmatched members such as
+                // Generation's StaffList.
+                cfg.ValidateInlineMaps = false;
                 // Log dates are stored in UTC and shown in local time. For example, with the
                 // device at UTC+2, a local 10:00 is stored as 08:00 and read back as 10:00.
                 // DeleteSentLogsBefore relies on the UTC storage.
