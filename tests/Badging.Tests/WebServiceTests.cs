@@ -1,18 +1,12 @@
 using System;
-using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading.Tasks;
 using Badging.Abstractions.Config;
 using Badging.Abstractions.Exceptions;
-using Badging.Config;
 using Badging.Entities;
 using BadgingXF5.ApiClient;
-using BRITEREX.Droid.Cryptography;
-using BRITEREX.Droid.Device;
-using BRITEREX.Droid.IO;
-using BRITEREX.Logging;
-using WebServiceStandIn;
+using BRITEREX.Abstractions.Cryptography;
+using BRITEREX.Abstractions.Device;
+using BRITEREX.Abstractions.Logging;
 using Xunit;
 
 namespace Badging.Tests
@@ -21,14 +15,21 @@ namespace Badging.Tests
     /// Job 12: BadgingApiClient as the app builds it, against the web-service stand-in on a free
     /// loopback port.
     /// </summary>
-    public class WebServiceTests : IDisposable
+    [Collection("App")]
+    public class WebServiceTests
     {
         #region Fields
 
-        private const string SUPERVISOR_TAG = "04A1B2C3D4E501";
+        private readonly AppFixture m_app;
 
-        private readonly string m_folder = Path.Combine(Path.GetTempPath(), "badging-ws-" + Guid.NewGuid().ToString("N"));
-        private readonly StandInServer m_server = StandInServer.Start(FreePort());
+        #endregion
+
+        #region Constructor
+
+        public WebServiceTests(AppFixture app)
+        {
+            m_app = app;
+        }
 
         #endregion
 
@@ -37,13 +38,13 @@ namespace Badging.Tests
         [Fact]
         public async Task LogInOpensTheSessionForAuthorisedCalls()
         {
-            var api = NewClient(out _);
+            var api = NewClient();
 
-            var login = await api.MBLLoginNFC(new UserInformation { LastNfcId = SUPERVISOR_TAG });
-            var staff = await api.GetStaffByTagId(SUPERVISOR_TAG);
+            var login = await api.MBLLoginNFC(new UserInformation { LastNfcId = AppFixture.SUPERVISOR });
+            var staff = await api.GetStaffByTagId(AppFixture.SUPERVISOR);
 
             Assert.True(login.Success);
-            Assert.Equal(SUPERVISOR_TAG, login.BadgingUser.TagId);
+            Assert.Equal(AppFixture.SUPERVISOR, login.BadgingUser.TagId);
             Assert.NotEmpty(api.GetCurrentToken());
             Assert.Equal(login.BadgingUser.Name, Assert.Single(staff.NewBadgingStaff).Name);
         }
@@ -51,11 +52,11 @@ namespace Badging.Tests
         [Fact]
         public async Task CallBeforeLogInExpiresTheToken()
         {
-            var api = NewClient(out _);
+            var api = NewClient();
             var expired = 0;
             api.TokenExpired += () => expired++;
 
-            await Assert.ThrowsAsync<InvalidSessionException>(() => api.GetAllWorksByReetId(SUPERVISOR_TAG));
+            await Assert.ThrowsAsync<InvalidSessionException>(() => api.GetAllWorksByReetId(AppFixture.SUPERVISOR));
 
             Assert.True(expired > 0);
             Assert.Empty(api.GetCurrentToken());
@@ -64,31 +65,45 @@ namespace Badging.Tests
         [Fact]
         public async Task ClosedServerDatabaseRaisesServerDatabaseConnectionException()
         {
-            var api = NewClient(out _);
-            await api.MBLLoginNFC(new UserInformation { LastNfcId = SUPERVISOR_TAG });
+            var api = NewClient();
+            await api.MBLLoginNFC(new UserInformation { LastNfcId = AppFixture.SUPERVISOR });
 
-            m_server.DataBaseOpen = false;
-
-            await Assert.ThrowsAsync<ServerDatabaseConnectionException>(() => api.GetAllMBLBadgingPoints(DateTime.MinValue, 0, 10));
-            Assert.False(await api.IsDataBaseOpen());
+            m_app.Server.DataBaseOpen = false;
+            try
+            {
+                await Assert.ThrowsAsync<ServerDatabaseConnectionException>(() => api.GetAllMBLBadgingPoints(DateTime.MinValue, 0, 10));
+                Assert.False(await api.IsDataBaseOpen());
+            }
+            finally
+            {
+                m_app.Server.DataBaseOpen = true;
+            }
         }
 
         [Fact]
-        public async Task DeadScopeFallsBackToTheOtherScopeAndSwitches()
+        public async Task DeadEndpointFallsBackToTheOtherScopeAndSwitches()
         {
-            var api = NewClient(out var config, publicEndpoint: $"http://127.0.0.1:{FreePort()}/BG_WCF_Mobile.svc");
-            Assert.Equal(AppHttpScope.Public, config.CurrentHttpScope);
+            var config = m_app.Resolve<IAppConfig>();
+            var scope = config.CurrentHttpScope;
+            config.SettableWebServiceEndpoint = $"http://127.0.0.1:{AppFixture.FreePort()}/BG_WCF_Mobile.svc";
+            try
+            {
+                Assert.True(await NewClient().IsWSConected());
 
-            Assert.True(await api.IsWSConected());
-
-            Assert.Equal(AppHttpScope.Private, config.CurrentHttpScope);
+                Assert.NotEqual(scope, config.CurrentHttpScope);
+            }
+            finally
+            {
+                config.SettableWebServiceEndpoint = null;
+                config.CurrentHttpScope = scope;
+            }
         }
 
         [Fact]
         public async Task GetConfigDecryptsTheDatabaseKey()
         {
-            var api = NewClient(out _);
-            var login = await api.MBLLoginNFC(new UserInformation { LastNfcId = SUPERVISOR_TAG });
+            var api = NewClient();
+            var login = await api.MBLLoginNFC(new UserInformation { LastNfcId = AppFixture.SUPERVISOR });
 
             var serverConfig = await api.GetConfig();
 
@@ -99,8 +114,8 @@ namespace Badging.Tests
         [Fact]
         public async Task PagedDownloadGivesTheChangesPageByPageWithEveryId()
         {
-            var api = NewClient(out _);
-            await api.MBLLoginNFC(new UserInformation { LastNfcId = SUPERVISOR_TAG });
+            var api = NewClient();
+            await api.MBLLoginNFC(new UserInformation { LastNfcId = AppFixture.SUPERVISOR });
 
             var first = await api.GetAllMBLBadgingPoints(DateTime.MinValue, 0, 3);
             var second = await api.GetAllMBLBadgingPoints(DateTime.MinValue, 3, 3);
@@ -117,35 +132,13 @@ namespace Badging.Tests
 
         #region Helpers
 
-        public void Dispose()
-        {
-            m_server.Dispose();
-        }
-
         /// <summary>
-        /// The client as the app builds it, its local folder's AppSettings.json pointing both
-        /// scopes at the stand-in (or the public one elsewhere).
+        /// A new client with no session yet, built from the app's registered services as the
+        /// container builds the app's own.
         /// </summary>
-        private BadgingApiClient NewClient(out IAppConfig config, string publicEndpoint = null)
+        private BadgingApiClient NewClient()
         {
-            Directory.CreateDirectory(m_folder);
-            var privateEndpoint = m_server.Endpoint.Replace("/BG_WCF_Mobile.svc", "/Private/BG_WCF_Mobile.svc");
-            File.WriteAllText(
-                Path.Combine(m_folder, "AppSettings.json"),
-                $"{{\"WebServiceEndpointDefault\": {{\"Public\": \"{publicEndpoint ?? m_server.Endpoint}\", \"Private\": \"{privateEndpoint}\"}}}}");
-
-            Environment.SetEnvironmentVariable("BADGING_LOCAL_FOLDER", m_folder);
-            config = new AppConfig(new BRITEREX_LocalFileManager());
-            return new BadgingApiClient(config, new BRITEREX_Logger(Path.Combine(m_folder, "Logs")), new BRITEREX_Aes(), new BRITEREX_DeviceInfo());
-        }
-
-        private static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
+            return new BadgingApiClient(m_app.Resolve<IAppConfig>(), m_app.Resolve<ILoggerService>(), m_app.Resolve<IAesService>(), m_app.Resolve<IDeviceInfoService>());
         }
 
         #endregion

@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Badging.Abstractions.Config;
+using Badging.Abstractions.Data.ApiClient;
+using Badging.Abstractions.Data.DataBase;
+using Badging.Abstractions.Helpers;
+using Badging.Abstractions.UseCases;
+using Badging.Launcher;
+using Badging.Services;
+using BadgingXF5.Abstractions.Helpers;
+using BadgingXF5.Controls;
+using BadgingXF5.Droid.Renderers;
+using BRITEREX.Abstractions.App;
+using BRITEREX.Abstractions.Cryptography;
+using BRITEREX.Abstractions.Device;
+using BRITEREX.Abstractions.IO;
+using BRITEREX.Abstractions.Logging;
+using BRITEREX.Abstractions.UI;
+using BRITEREX.Droid.IO;
+using FreshTinyIoC;
+using Plugin.Connectivity.Abstractions;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Badging.Tests
+{
+    /// <summary>
+    /// Starts the app once through the launcher's path, in a local folder of its own, and closes it
+    /// at the end.
+    /// </summary>
+    public class StartedAppFixture : IDisposable
+    {
+        public StartedAppFixture()
+        {
+            LocalFolder = Path.Combine(Path.GetTempPath(), "badging-tests-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable(BRITEREX_LocalFileManager.LOCAL_FOLDER_VARIABLE, LocalFolder);
+            Host = new AndroidHost();
+            Host.Start();
+        }
+
+        public AndroidHost Host { get; }
+
+        public string LocalFolder { get; }
+
+        public void Dispose()
+        {
+            Host.Stop();
+        }
+    }
+
+    /// <summary>
+    /// Job 1 (start) and job 13 (hybrid web view).
+    /// </summary>
+    public class StartTests : IClassFixture<StartedAppFixture>
+    {
+        #region Fields
+
+        private readonly StartedAppFixture m_app;
+
+        #endregion
+
+        #region Constructors
+
+        public StartTests(StartedAppFixture app)
+        {
+            m_app = app;
+        }
+
+        #endregion
+
+        #region Tests
+
+        [Fact]
+        public void Start_LoadsTheAppWithEveryRegisteredServiceResolvable()
+        {
+            Type[] services =
+            {
+                // MainActivity
+                typeof(ILoggerService), typeof(IAppManagerService), typeof(IDeviceInfoService), typeof(IPhoneService),
+                typeof(INfcConnection), typeof(ILocalFileManager), typeof(ISoundPlayerService), typeof(INetworkInfo),
+                typeof(ICertificateHandler), typeof(IImageHelper), typeof(IPermissionsHelperExtension),
+                typeof(IOrientationService), typeof(IAesService),
+                // Badging.App
+                typeof(IAppConfig), typeof(ILocalization), typeof(IDialogHelper), typeof(IErrorManager),
+                typeof(IGeolocationHelper), typeof(IConnectivity), typeof(IBadgingApiClient), typeof(IDataBaseService),
+                typeof(IDataBaseManager), typeof(ISessionModel), typeof(ISyncModel), typeof(ISemaphoreModel),
+                typeof(ILogInModel), typeof(IProcessModel), typeof(IBadgingMapPlantModel), typeof(IBadgingPointModel),
+                typeof(IBadgingStaffModel), typeof(IBadgingTypeModel)
+            };
+
+            List<string> failures = new List<string>();
+            foreach (Type service in services)
+            {
+                try
+                {
+                    Assert.IsAssignableFrom(service, FreshTinyIoCContainer.Current.Resolve(service));
+                }
+                catch (Exception ex)
+                {
+                    failures.Add($"{service.Name}: {ex.Message}");
+                }
+            }
+
+            Assert.Empty(failures);
+            Assert.IsType<App>(Application.Current);
+            Assert.Same(m_app.Host.Activity, Forms.Context);
+        }
+
+        [Fact]
+        public void Card_ReachesCardConnected()
+        {
+            INfcConnection nfc = FreshTinyIoCContainer.Current.Resolve<INfcConnection>();
+            List<string> cards = new List<string>();
+            Action<string> onCard = cards.Add;
+            nfc.CardConnected += onCard;
+            try
+            {
+                m_app.Host.Card("04A1B2C3D4");
+            }
+            finally
+            {
+                nfc.CardConnected -= onCard;
+            }
+
+            Assert.Equal(new[] { "04A1B2C3D4" }, cards);
+        }
+
+        [Fact]
+        public void HybridWebViewRenderer_LoadsThePageWithTheAuthorizationHeader()
+        {
+            HybridWebViewRenderer renderer = new HybridWebViewRenderer(m_app.Host.Activity);
+
+            renderer.SetElement(new HybridWebView { Source = new UrlWebViewSource { Url = "http://127.0.0.1:8080/plant-map" } });
+
+            Assert.Equal("http://127.0.0.1:8080/plant-map", renderer.Control.Url);
+            Assert.StartsWith("Bearer ", renderer.Control.LoadedHeaders["Authorization"]);
+            Assert.True(renderer.Control.Settings.JavaScriptEnabled);
+        }
+
+        #endregion
+    }
+}
