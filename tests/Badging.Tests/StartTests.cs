@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using Badging.Abstractions.Config;
 using Badging.Abstractions.Data.ApiClient;
@@ -18,7 +17,6 @@ using BRITEREX.Abstractions.Device;
 using BRITEREX.Abstractions.IO;
 using BRITEREX.Abstractions.Logging;
 using BRITEREX.Abstractions.UI;
-using BRITEREX.Droid.IO;
 using FreshTinyIoC;
 using Plugin.Connectivity.Abstractions;
 using Xamarin.Forms;
@@ -27,43 +25,20 @@ using Xunit;
 namespace Badging.Tests
 {
     /// <summary>
-    /// Starts the app once through the launcher's path, in a local folder of its own, and closes it
-    /// at the end.
-    /// </summary>
-    public class StartedAppFixture : IDisposable
-    {
-        public StartedAppFixture()
-        {
-            LocalFolder = Path.Combine(Path.GetTempPath(), "badging-tests-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable(BRITEREX_LocalFileManager.LOCAL_FOLDER_VARIABLE, LocalFolder);
-            Host = new AndroidHost();
-            Host.Start();
-        }
-
-        public AndroidHost Host { get; }
-
-        public string LocalFolder { get; }
-
-        public void Dispose()
-        {
-            Host.Stop();
-        }
-    }
-
-    /// <summary>
     /// Job 1 (start) and job 13 (hybrid web view).
     /// </summary>
-    public class StartTests : IClassFixture<StartedAppFixture>
+    [Collection("App")]
+    public class StartTests
     {
         #region Fields
 
-        private readonly StartedAppFixture m_app;
+        private readonly AppFixture m_app;
 
         #endregion
 
         #region Constructors
 
-        public StartTests(StartedAppFixture app)
+        public StartTests(AppFixture app)
         {
             m_app = app;
         }

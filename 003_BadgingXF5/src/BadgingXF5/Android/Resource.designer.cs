@@ -9,6 +9,35 @@ namespace BadgingXF5.Android
 		{
 			global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 		}
+
+		public partial class Layout
+		{
+			// aapt resource id: 0x7F030000
+			public const int Tabbar = 2130903040;
+
+			// aapt resource id: 0x7F030001
+			public const int Toolbar = 2130903041;
+
+			static Layout()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			private Layout()
+			{
+			}
+		}
+
+		[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.2.2.120")]
+		public partial class Style
+		{
+			static Style()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			private Style()
+			{
+			}
+		}
 	}
 }
 #pragma warning restore 1591

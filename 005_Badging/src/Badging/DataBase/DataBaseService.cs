@@ -468,11 +468,11 @@ namespace Badging.DataBase
                     // Each risk row is upserted, and a relation row is queued, keyed on
                     // newWork.Id. For a newly inserted work, that Id is the one held before the
                     // insert.
-                    Mapper.Map<List<BadgingCheckItem>, List<BadgingRisksTable>>(newWork.BadgingCheckItems.ToList()).ForEach(async c =>
+                    foreach (var c in Mapper.Map<List<BadgingCheckItem>, List<BadgingRisksTable>>(newWork.BadgingCheckItems.ToList()))
                     {
                         risksRequest.Add(new BadgingGenerationRiskRelationTable() { GenerationId = newWork.Id, RiskId = c.Id });
                         await m_connection.InsertOrReplaceAsync(c);
-                    });
+                    }
 
                     await m_connection.InsertAllAsync(risksRequest, true);
                 }

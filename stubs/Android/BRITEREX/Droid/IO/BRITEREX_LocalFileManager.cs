@@ -20,7 +20,7 @@ namespace BRITEREX.Droid.IO
         /// <summary>
         /// Environment variable that sets the local folder.
         /// </summary>
-        public const string LOCAL_FOLDER_VARIABLE = "BADGING_LOCAL_FOLDER";
+        private const string LOCAL_FOLDER_VARIABLE = "BADGING_LOCAL_FOLDER";
 
         #endregion
 
