@@ -81,7 +81,8 @@ namespace Badging.Tests
             session.StartTrackSession(() => timedOut.TrySetResult(true), TimeSpan.FromMilliseconds(400));
             while (watch.ElapsedMilliseconds < 1200)
             {
-                session.ExtendSession();
+                // The user touches the screen: MainActivity.OnUserInteraction extends the session.
+                m_app.Host.Touch();
                 await Task.Delay(100);
             }
             Assert.False(timedOut.Task.IsCompleted);

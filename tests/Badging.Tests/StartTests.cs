@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
+using Acr.UserDialogs;
 using Badging.Abstractions.Config;
 using Badging.Abstractions.Data.ApiClient;
 using Badging.Abstractions.Data.DataBase;
@@ -100,6 +102,20 @@ namespace Badging.Tests
             }
 
             Assert.Equal(new[] { "04A1B2C3D4" }, cards);
+        }
+
+        [Fact]
+        public async Task UnhandledExceptionGoesToTheErrorManager()
+        {
+            UserDialogs.Shown.Clear();
+
+            Device.BeginInvokeOnMainThread(() => throw new InvalidOperationException("Fallo de prueba"));
+
+            for (int i = 0; i < 50 && !UserDialogs.Shown.ToList().Any(d => d.Message.Contains("Fallo de prueba")); i++)
+            {
+                await Task.Delay(100);
+            }
+            Assert.Contains(UserDialogs.Shown.ToList(), d => d.Message.Contains("Fallo de prueba"));
         }
 
         [Fact]
