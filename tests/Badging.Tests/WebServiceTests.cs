@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Badging.Abstractions.Config;
 using Badging.Abstractions.Exceptions;
@@ -126,6 +128,22 @@ namespace Badging.Tests
             Assert.Equal(4, second.AllBadgingPointsIds.Count);
             Assert.Equal(2, changed.NewBadgingPoints.Count);
             Assert.Equal(4, changed.AllBadgingPointsIds.Count);
+        }
+
+        [Fact]
+        public async Task BusBadgingsAreSentForALineAtAnEntryPointAndLogsExported()
+        {
+            var api = NewClient();
+            await api.MBLLoginNFC(new UserInformation { LastNfcId = AppFixture.SUPERVISOR });
+
+            var line = (await api.GetBusLines()).First();
+            var entry = (await api.GetEntryPoints()).NewBadgingPoints.First();
+            var sent = await api.SendBadgings(AppFixture.SUPERVISOR, line, new List<string> { AppFixture.OTHER_WORKER }, entry.TagId, "device");
+
+            Assert.True(sent);
+            Assert.Contains(m_app.Server.ReceivedLogs, l => l.TagId == AppFixture.OTHER_WORKER && l.BadgingPointTagId == entry.TagId && l.Type == line.LineNumber);
+            Assert.True(await api.ExportMBLLogs("export"));
+            Assert.False(await api.ExportMBLLogs("otra"));
         }
 
         #endregion
