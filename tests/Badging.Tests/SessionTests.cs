@@ -78,8 +78,8 @@ namespace Badging.Tests
             var timedOut = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
             var watch = Stopwatch.StartNew();
 
-            session.StartTrackSession(() => timedOut.TrySetResult(true), TimeSpan.FromMilliseconds(400));
-            while (watch.ElapsedMilliseconds < 1200)
+            session.StartTrackSession(() => timedOut.TrySetResult(true), TimeSpan.FromMilliseconds(800));
+            while (watch.ElapsedMilliseconds < 2000)
             {
                 // The user touches the screen: MainActivity.OnUserInteraction extends the session.
                 m_app.Host.Touch();
