@@ -162,7 +162,8 @@ namespace WebServiceStandIn
                     ? action.Substring(ACTION_PREFIX.Length)
                     : body.Name.LocalName;
 
-                if (!m_operations.TryGetValue(name, out operation) || typeof(StandInService).GetMethod(name) == null)
+                var method = typeof(StandInService).GetMethod(name);
+                if (!m_operations.TryGetValue(name, out operation) || method == null)
                 {
                     operation = null;
                     fault = $"The operation {name} is not served.";
@@ -183,7 +184,7 @@ namespace WebServiceStandIn
                         }
                         else
                         {
-                            result = typeof(StandInService).GetMethod(name).Invoke(m_service, ReadArguments(operation, body));
+                            result = method.Invoke(m_service, ReadArguments(operation, body));
                         }
                     }
                 }
