@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
+using Android.Net.Http;
+using Android.Webkit;
 using Badging.Abstractions.Config;
 using Badging.Abstractions.Data.ApiClient;
 using Badging.Abstractions.Data.DataBase;
@@ -128,6 +130,10 @@ namespace Badging.Tests
             Assert.Equal("http://127.0.0.1:8080/plant-map", renderer.Control.Url);
             Assert.StartsWith("Bearer ", renderer.Control.LoadedHeaders["Authorization"]);
             Assert.True(renderer.Control.Settings.JavaScriptEnabled);
+
+            SslErrorHandler handler = new SslErrorHandler();
+            new CustomWebViewClient().OnReceivedSslError(renderer.Control, handler, new SslError(SslErrorType.Untrusted));
+            Assert.False(handler.Proceeded);
         }
 
         #endregion

@@ -138,8 +138,7 @@ namespace BadgingXF5.Android
             if (await CrossPermissions.Current.ShouldShowRequestPermissionRationaleAsync(permission) == true)
             {
                 // Request Dialog after neutral
-                await RequestPermission(permission);
-                return false;
+                return await RequestPermission(permission);
             }
 
             return await RequestPermission(permission);
@@ -219,6 +218,9 @@ namespace BadgingXF5.Android
         protected override void OnDestroy()
         {
             SessionModel.EndTrackSession();
+            AndroidEnvironment.UnhandledExceptionRaiser -= AndroidEnvironment_UnhandledExceptionRaiser;
+            TaskScheduler.UnobservedTaskException -= TaskScheduler_UnobservedTaskException;
+            AppDomain.CurrentDomain.UnhandledException -= CurrentDomain_UnhandledException;
             base.OnDestroy();
         }
 

@@ -119,6 +119,7 @@ namespace Android.Webkit
         /// </summary>
         public virtual void OnReceivedSslError(WebView view, SslErrorHandler handler, SslError error)
         {
+            handler.Cancel();
         }
     }
 
@@ -128,11 +129,26 @@ namespace Android.Webkit
     public class SslErrorHandler
     {
         /// <summary>
+        /// True once told to proceed, false once told to cancel, null while unanswered.
+        /// </summary>
+        public bool? Proceeded { get; private set; }
+
+        /// <summary>
         /// Goes on loading despite the error.
         /// </summary>
         public void Proceed()
         {
+            Proceeded = true;
             global::Android.Util.Log.Info("WebView", "certificate error ignored, loading goes on");
+        }
+
+        /// <summary>
+        /// Stops loading the page.
+        /// </summary>
+        public void Cancel()
+        {
+            Proceeded = false;
+            global::Android.Util.Log.Info("WebView", "certificate error refused, loading stops");
         }
     }
 }

@@ -49,13 +49,13 @@ namespace BadgingXF5.Droid.Renderers
         }
 
         /// <summary>
-        /// This is made to avoid SSL erros
+        /// An untrusted certificate stops the loading, so the bearer token is not sent to it
         /// </summary>
 		public override void OnReceivedSslError(global::Android.Webkit.WebView view, SslErrorHandler handler, SslError error)
 		{
 			if(error.PrimaryError == SslErrorType.Untrusted)
 			{
-				handler.Proceed();
+				handler.Cancel();
 			}
 		}
     }
