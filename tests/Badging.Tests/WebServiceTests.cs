@@ -146,6 +146,15 @@ namespace Badging.Tests
             Assert.False(await api.ExportMBLLogs("otra"));
         }
 
+        [Fact]
+        public void GeneratedProxyDefaultsToTransportSecurity()
+        {
+            var client = new BadgingMobileWSReference.BG_WCF_MobileClient();
+
+            Assert.Equal("https", client.Endpoint.Address.Uri.Scheme);
+            Assert.Equal(System.ServiceModel.BasicHttpSecurityMode.Transport, ((System.ServiceModel.BasicHttpBinding)client.Endpoint.Binding).Security.Mode);
+        }
+
         #endregion
 
         #region Helpers
