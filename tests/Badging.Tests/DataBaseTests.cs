@@ -111,6 +111,18 @@ namespace Badging.Tests
             var byStaff = await Db.MapGenerationsByStaff(new List<string> { "W1", "W2" });
             Assert.Equal(77, Assert.Single(byStaff["W2"]).Id);
             Assert.False(byStaff.ContainsKey("W1"));
+
+            // A second work with the same worker and risk: the worker maps to both, and deleting
+            // one work, even with empty lists, leaves the other's links and none of its own.
+            await Db.UpdateOrInsertWork(new Generation { Id = 78, SavedDate = DateTime.Now, StaffList = work.StaffList, BadgingCheckItems = new[] { work.BadgingCheckItems[0] } });
+            Assert.Equal(new long[] { 77, 78 }, (await Db.MapGenerationsByStaff(new List<string> { "W2" }))["W2"].Select(g => g.Id).OrderBy(id => id));
+            await Db.DeleteWorks(new List<Generation> { new Generation { Id = 77 } });
+            await Db.UpdateOrInsertWork(new Generation { Id = 77, SavedDate = DateTime.Now });
+            var works = await Db.GetAllWorks();
+            Assert.Null(works.Single(g => g.Id == 77).StaffList);
+            Assert.Null(works.Single(g => g.Id == 77).BadgingCheckItems);
+            Assert.Equal("W2", Assert.Single(works.Single(g => g.Id == 78).StaffList).TagId);
+            Assert.Equal(1, Assert.Single(works.Single(g => g.Id == 78).BadgingCheckItems).Id);
         }
 
         [Fact]

@@ -501,29 +501,22 @@ namespace Badging.DataBase
         {
             foreach(var g in generations)
             {
-                // Staff and risk relations are deleted by staff tag and risk Id across all works,
-                // not only this one, so links from other works sharing that staff or risk are
-                // removed too.
+                // Only this work's staff and risk relations are deleted, whatever its lists hold;
+                // links of other works sharing that staff or risk stay.
                 await m_connection.DeleteAsync<BadgingGenerationTable>(g.Id);
-                await DeleteWorkStaff(g.StaffList);
-                await DeleteWorkCheckItems(g.BadgingCheckItems);
+                await DeleteWorkStaff(g.Id);
+                await DeleteWorkCheckItems(g.Id);
             }
         }
 
-        private async Task DeleteWorkStaff(BadgingStaff[] staffList)
+        private async Task DeleteWorkStaff(long generationId)
         {
-            // One ? placeholder per tag, so the tags are passed as bound parameters. For example,
-            // three staff produce "IN(?,?,?)".
-            if (staffList != null && staffList.Any())
-                await m_connection.ExecuteAsync("DELETE FROM BadgingGenerationStaffRelationTable WHERE StaffTagId IN(" + string.Join(",", staffList.Select(x => "?").ToList()) + ")", staffList.Select(x => (object)x.TagId).ToArray());
+            await m_connection.ExecuteAsync("DELETE FROM BadgingGenerationStaffRelationTable WHERE GenerationId = ?", generationId);
         }
 
-        private async Task DeleteWorkCheckItems(BadgingCheckItem[] checkItems)
+        private async Task DeleteWorkCheckItems(long generationId)
         {
-            // Risk Ids are joined directly into the SQL text. For example, Ids 4 and 9 produce
-            // "IN(4,9)". This method is called only with a non-empty array.
-            if (checkItems != null && checkItems.Any())
-                await m_connection.ExecuteAsync("DELETE FROM BadgingGenerationRiskRelationTable WHERE RiskId IN(" + string.Join(",", checkItems.Select(x => x.Id).ToList()) + ")");
+            await m_connection.ExecuteAsync("DELETE FROM BadgingGenerationRiskRelationTable WHERE GenerationId = ?", generationId);
         }
 
         /// <summary>
@@ -554,12 +547,11 @@ namespace Badging.DataBase
             var allStaff = await m_connection.Table<BadgingStaffTable>().ToListAsync();
             var allRisks = await m_connection.Table<BadgingRisksTable>().ToListAsync();
 
-            // For each requested tag present in staff, Find takes only the first relation of that
-            // tag, so each tag maps to at most one work.
+            // For each requested tag present in staff, every relation of that tag is taken, so a
+            // tag maps to each of its works.
             foreach (var s in allStaff.Where(x => tagList.Contains(x.TagId)).ToList())
             {
-                var selected = staffRels.Find(x => x.StaffTagId == s.TagId);
-
+                foreach (var selected in staffRels.FindAll(x => x.StaffTagId == s.TagId))
                 if(selected != null)
                 {
                     var g = generations.FirstOrDefault(x => selected.GenerationId == x.Id);
