@@ -121,7 +121,8 @@ namespace Badging.UseCases
                 {
                     return await LogInOnline(tagId);
                 }
-                catch
+                // A wrong clock or an app to update ends the log-in with its own result.
+                catch (Exception ex) when (!(ex is IncorrectDateTimeException || ex is ApplicationIsUpdatingException || ex is ApplicationNotUpdatedException))
                 {
                     m_session.Type = SessionType.Offline;
                     return await LogInOffline(tagId);

@@ -16,6 +16,7 @@ namespace Badging.UseCases
         private readonly SemaphoreSlim m_periodicTaskLock = new SemaphoreSlim(1, 1);
 
         private bool m_isPeriodicTaskStarted;
+        private int m_periodicTaskLoop;
         private SemaphoreStatus m_semaphoreStatus = SemaphoreStatus.Red;
 
         public event Action<SemaphoreStatus> SemaphoreStatusChanged;
@@ -71,14 +72,15 @@ namespace Badging.UseCases
         }
 
         /// <summary>
-        /// The flag keeps a second call from starting a parallel loop.
+        /// The flag keeps a second call from starting a parallel loop; a loop stopped and started
+        /// again is replaced by the new one.
         /// </summary>
         public void StartPeriodicTask()
         {
             if (!m_isPeriodicTaskStarted)
             {
                 m_isPeriodicTaskStarted = true;
-                RunPeriodicTaskRecursive();
+                RunPeriodicTaskRecursive(++m_periodicTaskLoop);
             }
         }
 
@@ -92,15 +94,16 @@ namespace Badging.UseCases
             }
         }
 
-        private async Task RunPeriodicTaskRecursive()
+        private async Task RunPeriodicTaskRecursive(int loop)
         {
-            if (m_isPeriodicTaskStarted)
+            if (m_isPeriodicTaskStarted && loop == m_periodicTaskLoop)
             {
                 // Not awaited, so the delay starts right away and a slow sync does not stretch the
                 // period; overlapping runs are serialized by the lock.
                 PerformPeriodicTask();
                 await Task.Delay(m_config.PeriodicTaskPeriod);
-                await RunPeriodicTaskRecursive();
+                // Not awaited either, so each run's frame ends instead of waiting on the next.
+                RunPeriodicTaskRecursive(loop);
             }
         }
 

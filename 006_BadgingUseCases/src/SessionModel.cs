@@ -23,6 +23,7 @@ namespace Badging.UseCases
         private Badging.Entities.BadgingStaff m_currentBadgingUser;
         private  SessionType m_type = SessionType.Online;
         private Stopwatch StopWatch = new Stopwatch();
+        private int m_trackSessionCount;
         public TimeSpan SessionDuration = TimeSpan.FromSeconds(10);
 
 
@@ -174,7 +175,13 @@ namespace Badging.UseCases
             {
                 StopWatch.Restart();
             }
+            // Each call replaces the timer of the call before, which stops on its next tick.
+            var trackSession = ++m_trackSessionCount;
             Device.StartTimer(SessionDuration, () => {
+                if (trackSession != m_trackSessionCount)
+                {
+                    return false;
+                }
                 if (StopWatch.IsRunning)
                 {
                     if (StopWatch.Elapsed >= SessionDuration)

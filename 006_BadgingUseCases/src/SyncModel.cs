@@ -559,29 +559,31 @@ namespace Badging.UseCases
 
             try
             {
+                var syncStart = DateTime.Now;
                 // Progress text is step/total, from "1/5" to "5/5".
                 progress?.Report($@"1/{5}");
                 await this.SynchronizeBadgingStaff(m_config.LastBadgingStaffUpdate);
-                // Each timestamp is taken only after its table finishes, so a failed step keeps
-                // the old date and the next run asks again from the same point; later steps are
-                // skipped because the exception leaves the try.
-                m_config.LastBadgingStaffUpdate = DateTime.Now;
+                // Each timestamp is the time this sync started, stored only after its table
+                // finishes, so a change made on the server meanwhile is asked for again, and a
+                // failed step keeps the old date and the next run asks again from the same point;
+                // later steps are skipped because the exception leaves the try.
+                m_config.LastBadgingStaffUpdate = syncStart;
 
                 progress?.Report($@"2/{5}");
                 await this.SynchronizeBadgingPoints(m_config.LastBadgingPointUpdate);
-                m_config.LastBadgingPointUpdate = DateTime.Now;
+                m_config.LastBadgingPointUpdate = syncStart;
 
                 progress?.Report($@"3/{5}");
                 await this.SynchronizeBadgingDepartment(m_config.LastBadgingDepartamentUpdate);
-                m_config.LastBadgingDepartamentUpdate = DateTime.Now;
+                m_config.LastBadgingDepartamentUpdate = syncStart;
 
                 progress?.Report($@"4/{5}");
                 await this.SynchronizeBadgingType(m_config.LastBadgingTypeUpdate);
-                m_config.LastBadgingTypeUpdate = DateTime.Now;
+                m_config.LastBadgingTypeUpdate = syncStart;
 
                 progress?.Report($@"5/{5}");
                 await this.SynchronizeBadgingDepartmentsExcluded(m_config.LastBadgingDepartmentsExcludedUpdate);
-                m_config.LastBadgingDepartmentsExcludedUpdate = DateTime.Now;
+                m_config.LastBadgingDepartmentsExcludedUpdate = syncStart;
 
                 isSynchronized = true;
             }

@@ -83,6 +83,15 @@ namespace WebServiceStandIn
         }
 
         /// <summary>
+        /// How far the server's clock is ahead of this machine's.
+        /// </summary>
+        public TimeSpan ClockOffset
+        {
+            get { lock (m_lock) { return m_service.ClockOffset; } }
+            set { lock (m_lock) { m_service.ClockOffset = value; } }
+        }
+
+        /// <summary>
         /// The badging logs received, bus badgings included.
         /// </summary>
         public IReadOnlyList<MBLBadgingLog> ReceivedLogs

@@ -61,6 +61,11 @@ namespace WebServiceStandIn
         public bool DataBaseOpen { get; set; } = true;
 
         /// <summary>
+        /// How far the server's clock is ahead of this machine's.
+        /// </summary>
+        public TimeSpan ClockOffset { get; set; }
+
+        /// <summary>
         /// The badging logs received, bus badgings included.
         /// </summary>
         public List<MBLBadgingLog> ReceivedLogs { get; } = new List<MBLBadgingLog>();
@@ -119,7 +124,7 @@ namespace WebServiceStandIn
         /// </summary>
         public DateTime GetCurrentDate()
         {
-            return DateTime.UtcNow;
+            return DateTime.UtcNow + ClockOffset;
         }
 
         /// <summary>

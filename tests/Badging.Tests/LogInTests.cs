@@ -65,6 +65,24 @@ namespace Badging.Tests
         }
 
         [Fact]
+        public async Task WrongDeviceClockIsReportedInsteadOfAnOfflineLogIn()
+        {
+            await m_app.LogInOnline();
+            m_app.Server.ClockOffset = TimeSpan.FromHours(1);
+            try
+            {
+                var result = await m_app.Resolve<ILogInModel>().LogIn(AppFixture.SUPERVISOR);
+
+                Assert.Equal(LogInResultTypes.ErrorCheckDate, result.ResultType);
+                Assert.Equal("InvalidTimeDifference", result.Message);
+            }
+            finally
+            {
+                m_app.Server.ClockOffset = TimeSpan.Zero;
+            }
+        }
+
+        [Fact]
         public async Task RootedDeviceAndEmptyTagAreRefused()
         {
             var rooted = new LogInModel(m_app.Resolve<IBadgingApiClient>(), m_app.Resolve<IDataBaseService>(), m_app.Resolve<IDataBaseManager>(),

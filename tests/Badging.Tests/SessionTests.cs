@@ -93,6 +93,15 @@ namespace Badging.Tests
             session.EndTrackSession();
             await Task.Delay(900);
             Assert.Equal(0, ended);
+
+            // A new session tracked before the last one timed out: only the new one times out.
+            var replaced = 0;
+            var current = 0;
+            session.StartTrackSession(() => Interlocked.Increment(ref replaced), TimeSpan.FromMilliseconds(300));
+            session.StartTrackSession(() => Interlocked.Increment(ref current), TimeSpan.FromMilliseconds(300));
+            await Task.Delay(900);
+            Assert.Equal(0, replaced);
+            Assert.Equal(1, current);
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using Acr.UserDialogs;
 using Badging.Abstractions.Config;
@@ -9,6 +10,8 @@ using Badging.Abstractions.Data.DataBase;
 using Badging.Abstractions.UseCases;
 using Badging.Abstractions.UseCases.Enums;
 using Badging.Entities;
+using Badging.UseCases;
+using BRITEREX.Abstractions.Logging;
 using Newtonsoft.Json.Linq;
 using WebServiceStandIn;
 using Xunit;
@@ -149,6 +152,62 @@ namespace Badging.Tests
             finally
             {
                 semaphore.SemaphoreStatusChanged -= handler;
+            }
+        }
+
+        [Fact]
+        public async Task PeriodicTaskStoppedAndStartedAgainRunsOneLoop()
+        {
+            var sync = new CountingSync();
+            var semaphore = new SemaphoreModel(DispatchProxy.Create<IAppConfig, HalfSecondPeriod>(), m_app.Resolve<ILoggerService>(), sync);
+
+            semaphore.StartPeriodicTask();
+            semaphore.StopPeriodicTask();
+            semaphore.StartPeriodicTask();
+            await Task.Delay(750);
+            semaphore.StopPeriodicTask();
+
+            // Two runs at once, then one a period later: the stopped loop does not come back.
+            Assert.Equal(3, sync.Runs);
+        }
+
+        /// <summary>
+        /// Settings whose periodic task runs every half second.
+        /// </summary>
+        public class HalfSecondPeriod : DispatchProxy
+        {
+            protected override object Invoke(MethodInfo targetMethod, object[] args)
+            {
+                return targetMethod.Name == "get_" + nameof(IAppConfig.PeriodicTaskPeriod) ? 500 : throw new NotSupportedException(targetMethod.Name);
+            }
+        }
+
+        /// <summary>
+        /// A sync with nothing to do that counts the periodic runs asking whether it can sync.
+        /// </summary>
+        private class CountingSync : ISyncModel
+        {
+            public int Runs;
+
+            public bool CanSync
+            {
+                get
+                {
+                    System.Threading.Interlocked.Increment(ref Runs);
+                    return false;
+                }
+            }
+
+            public Task SyncBadgingLogs(string base64) => Task.CompletedTask;
+
+            public Task<bool> IsBadgingLogsSyncNeeded() => Task.FromResult(false);
+
+            public Task<bool> TrySynchronizeMasterTables(IProgress<string> progress = null) => Task.FromResult(true);
+
+            public Task NotifyPendingBadgings() => Task.CompletedTask;
+
+            public void ResetShowNotice()
+            {
             }
         }
 
