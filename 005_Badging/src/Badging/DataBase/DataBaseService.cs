@@ -552,7 +552,6 @@ namespace Badging.DataBase
             foreach (var s in allStaff.Where(x => tagList.Contains(x.TagId)).ToList())
             {
                 foreach (var selected in staffRels.FindAll(x => x.StaffTagId == s.TagId))
-                if(selected != null)
                 {
                     var g = generations.FirstOrDefault(x => selected.GenerationId == x.Id);
 
